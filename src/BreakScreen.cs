@@ -83,7 +83,7 @@ namespace Relaxer
         {
             breakTimer.Stop();
             musicPlayer.controls.stop();
-            ((Relaxer)this.Owner).postponeBreak(300);//the work timer counts it in seconds
+            ((Relaxer)this.Owner).postponeBreak(5);//in minutes
             this.Close();
         }
     }

@@ -45,7 +45,7 @@ namespace Relaxer
 			mBreakWindow.playMusic ();
 			
 			while(true)
-				if (remainingTime != 0) {
+				if (remainingTime > 0) {
 					Thread.Sleep (1000);
 					remainingTime--;
 				} else {
@@ -55,7 +55,7 @@ namespace Relaxer
 		}
 		
 		public void setTimer (int minutes) {
-			mTimeout = minutes;
+			mTimeout = minutes * 60;
 		}
 	}
 }

@@ -80,12 +80,12 @@ namespace Relaxer
           }
 
           //fill the break duration box with the correct value and select the correct unit
-          if (Settings.getInstance().getBreakDuration() < 60)
+          if (Settings.getInstance().getBreakDuration() < 60 || Settings.getInstance().getBreakDuration() % 60 != 0)
           {
               durationTextbox.Text = (Settings.getInstance().getBreakDuration()).ToString();
               durationCombobox.SelectedIndex = 0; 
           }
-          else if (Settings.getInstance().getBreakDuration() < 3600)
+          else if (Settings.getInstance().getBreakDuration() < 3600 || Settings.getInstance().getBreakDuration() % 3600 != 0)
           {
               durationTextbox.Text = (Settings.getInstance().getBreakDuration() / 60).ToString();
               durationCombobox.SelectedIndex = 1;
@@ -97,12 +97,12 @@ namespace Relaxer
           }
 
           //fill the work duration box with the correct value and select the correct unit
-          if (Settings.getInstance().getWorkDuration() < 60)
+          if (Settings.getInstance().getWorkDuration() < 60 || Settings.getInstance().getWorkDuration() % 60 != 0)
           {
               frequencyTextbox.Text = (Settings.getInstance().getWorkDuration()).ToString();
               frequencyCombobox.SelectedIndex = 0;
           }
-          else if (Settings.getInstance().getWorkDuration() < 3600)
+          else if (Settings.getInstance().getWorkDuration() < 3600 || Settings.getInstance().getWorkDuration() % 3600 != 0)
           {
               frequencyTextbox.Text = (Settings.getInstance().getWorkDuration() / 60).ToString();
               frequencyCombobox.SelectedIndex = 1;
@@ -334,14 +334,14 @@ namespace Relaxer
         public void postponeBreak(int timeout)
         {
             // This is marshalled to the UI thread like startBreak. The timeout is passed through
-            // unchanged to WorkTimer.setTimer. timer must be non-null here, which holds only when
-            // it was created in the constructor or on save.
+            // unchanged to WorkTimer.setTimer. timer is null when the setting was off at start and
+            // no save turned it on; then there is no work timer to bring the break back.
             if (this.InvokeRequired)
             {
                 PostponeDelagate pd = new PostponeDelagate(this.postponeBreak);
                 Invoke(pd, timeout);
             }
-            else
+            else if (timer != null)
             {
                 timer.setTimer(timeout);
             }
@@ -355,19 +355,28 @@ namespace Relaxer
         private void startupCheckbox_CheckedChanged(object sender, EventArgs e)
         {
 
-            // This writes under HKLM, so the process needs rights to write that key.
-            RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            if (startupCheckbox.Checked== true)//if it becomes checked after once unchecking
+            // This writes under HKLM, so the process needs rights to write that key; without them
+            // the user is told and the entry stays as it was.
+            try
             {
-                Settings.getInstance().setStartup(true);//save this setting
-               rk.SetValue("Relaxer",Application.StartupPath+ "\\Relaxer.exe");//set the registry
+                RegistryKey rk = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+                if (startupCheckbox.Checked== true)//if it becomes checked after once unchecking
+                {
+                    Settings.getInstance().setStartup(true);//save this setting
+                   rk.SetValue("Relaxer",Application.StartupPath+ "\\Relaxer.exe");//set the registry
+                }
+                else//if it becomes unchecked after once checking
+                {
+                    Settings.getInstance().setStartup(false);//save this setting
+                    // Unchecking writes an empty value under the same name instead of deleting the
+                    // entry.
+                    rk.SetValue("Relaxer", "");//clear the registry value
+                }
+                rk.Close();
             }
-            else//if it becomes unchecked after once checking
+            catch (Exception ex) when (ex is System.Security.SecurityException || ex is UnauthorizedAccessException)
             {
-                Settings.getInstance().setStartup(false);//save this setting
-                // Unchecking writes an empty value under the same name instead of deleting the
-                // entry.
-                rk.SetValue("Relaxer", "");//clear the registry value
+                MessageBox.Show("Start at windows startup needs administrator rights; the startup entry was not changed.");
             }
         }
 
@@ -385,6 +394,12 @@ namespace Relaxer
         private void saveButton_Click(object sender, EventArgs e)
         {
             //convert all the setting before saving them
+            int number;
+            if (int.TryParse(frequencyTextbox.Text, out number) == false || int.TryParse(durationTextbox.Text, out number) == false)
+            {
+                MessageBox.Show(this, "Please enter both durations as whole numbers.");
+                return;
+            }
             if (frequencyCombobox.SelectedIndex == 0)
             {
                 Settings.getInstance().setWorkDuration(Convert.ToInt32(frequencyTextbox.Text));
@@ -454,7 +469,7 @@ namespace Relaxer
             OpenFileDialog startSound = new OpenFileDialog();
             // The filter has two entries, each written as a label|pattern pair and separated by
             // '|'.
-            startSound.Filter = "MP3(*.mp3)|*.mp3| Widows File (*.wmv)|*.wmv";//audio file filters
+            startSound.Filter = "MP3(*.mp3)|*.mp3| Widows File (*.wma)|*.wma";//audio file filters
             if (startSound.ShowDialog(this) == DialogResult.OK)
             {
                 startTextbox.Text = startSound.FileName;//pass filename into textbox on save/choose
@@ -467,7 +482,7 @@ namespace Relaxer
         private void browseMusicButton_Click(object sender, EventArgs e)
         {
             OpenFileDialog music = new OpenFileDialog();
-            music.Filter = "MP3(*.mp3)|*.mp3| Widows File (*.wmv)|*.wmv";//audio file filters
+            music.Filter = "MP3(*.mp3)|*.mp3| Widows File (*.wma)|*.wma";//audio file filters
             if (music.ShowDialog(this) == DialogResult.OK)
             {
                 musicTextbox.Text = music.FileName;//pass filename into textbox on save/choose
@@ -479,7 +494,7 @@ namespace Relaxer
         private void browseStopButton_Click(object sender, EventArgs e)
         {
             OpenFileDialog stopSound = new OpenFileDialog();
-            stopSound.Filter = "MP3(*.mp3)|*.mp3| Widows File (*.wmv)|*.wmv";//audio file filters
+            stopSound.Filter = "MP3(*.mp3)|*.mp3| Widows File (*.wma)|*.wma";//audio file filters
             if (stopSound.ShowDialog(this) == DialogResult.OK)
             {
                 stopTextbox.Text = stopSound.FileName;//pass filename into textbox on save/choose

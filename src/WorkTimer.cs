@@ -38,8 +38,8 @@ namespace Relaxer
 			int remainingTime = mTimeout;
 			while (true)
 				if (mPostpone == 0) {
-					mRelaxerWindow.startBreak ();
 					mPostpone = -1;
+					mRelaxerWindow.startBreak ();
 				} else if (mPostpone > 0) {
 					Thread.Sleep (1000);
 					mPostpone--;
@@ -55,7 +55,7 @@ namespace Relaxer
 		
 		public void setTimer (int minutes)
 		{
-			mPostpone = minutes;
+			mPostpone = minutes * 60;
 		}
 	}
 }

@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -33,11 +35,44 @@ namespace Relaxer.Tests
         public void Dispose()
         {
             Console.SetOut(console);
+            // A failed test may leave its break screen open, which would stop the next one.
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+            {
+                open.Dispose();
+            }
         }
 
         private int breaksStarted()
         {
             return Regex.Matches(player.ToString(), "playing " + Regex.Escape(start)).Count;
+        }
+
+        /// <summary>
+        /// does the action to the break screen once it has been open for the given time
+        /// </summary>
+        private Timer onBreakScreen(int milliseconds, Action<BreakScreen> action)
+        {
+            Timer timer = new Timer();
+            timer.Interval = milliseconds;
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is BreakScreen)
+                    {
+                        action((BreakScreen)open);
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private void postpone(BreakScreen screen)
+        {
+            TestSupport.field<Button>(screen, "postponeButton").PerformClick();
         }
 
         [Fact]
@@ -68,6 +103,19 @@ namespace Relaxer.Tests
                     "WMPLib stand-in: stopped " + music,
                     "WMPLib stand-in: playing " + stop },
                     player.ToString().Split(new string[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries));
+
+                // A break shorter than the start sound's whole seconds plus one ends after the sound.
+                Settings.getInstance().setBreakDuration(1);
+                Timer giveUp = onBreakScreen(6000, delegate (BreakScreen screen)
+                {
+                    TestSupport.field<BreakTimer>(screen, "breakTimer").Stop();
+                    screen.Close();
+                });
+                form.Show();
+                watch = Stopwatch.StartNew();
+                TestSupport.field<Button>(form, "takeBreakButton").PerformClick();
+                giveUp.Stop();
+                Assert.InRange(watch.Elapsed.TotalSeconds, 0.9, 3);
             }
         }
 
@@ -95,21 +143,7 @@ namespace Relaxer.Tests
             using (Relaxer form = new Relaxer())
             {
                 form.Show();
-                Timer click = new Timer();
-                click.Interval = 1500;
-                click.Tick += delegate
-                {
-                    click.Stop();
-                    foreach (Form open in Application.OpenForms)
-                    {
-                        if (open is BreakScreen)
-                        {
-                            TestSupport.field<Button>(open, "postponeButton").PerformClick();
-                            break;
-                        }
-                    }
-                };
-                click.Start();
+                onBreakScreen(1500, postpone);
                 Stopwatch watch = Stopwatch.StartNew();
                 TestSupport.field<ToolStripMenuItem>(form, "justTakeItEasyToolStripMenuItem").PerformClick();
                 Assert.InRange(watch.Elapsed.TotalSeconds, 1, 5);
@@ -117,12 +151,25 @@ namespace Relaxer.Tests
                 Assert.DoesNotContain("playing " + stop, player.ToString());
                 Assert.InRange(TestSupport.field<int>(form.timer, "mPostpone"), 295, 300);
 
-                // The break screen asked for 5 minutes; a shorter postponement takes the same path.
+                // The break comes back when the postponement runs out, here cut to its last second.
                 Settings.getInstance().setBreakDuration(3);
-                form.postponeBreak(1);
+                typeof(WorkTimer).GetField("mPostpone", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form.timer, 1);
                 TestSupport.pumpUntil(() => breaksStarted() == 2, 5);
                 form.timer.Stop();
                 Assert.Equal(2, breaksStarted());
+            }
+
+            // With the work timer off nothing brings the break back, and Postpone still closes it.
+            Settings.getInstance().setEnabled(false);
+            Settings.getInstance().setBreakDuration(60);
+            using (Relaxer form = new Relaxer())
+            {
+                form.Show();
+                onBreakScreen(1500, postpone);
+                Stopwatch watch = Stopwatch.StartNew();
+                TestSupport.field<Button>(form, "takeBreakButton").PerformClick();
+                Assert.InRange(watch.Elapsed.TotalSeconds, 1, 5);
+                Assert.Null(form.timer);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,13 +47,13 @@ namespace Relaxer.Tests
         {
             TestSupport.freshSettings();
             Settings.getInstance().setEnabled(false);
-            Settings.getInstance().setWorkDuration(90);
+            Settings.getInstance().setWorkDuration(5400);
             Settings.getInstance().setBreakDuration(7200);
             Settings.getInstance().setStartSoundEnabled(true);
             using (Relaxer form = new Relaxer())
             {
                 form.Show();
-                Assert.Equal("1", TestSupport.field<TextBox>(form, "frequencyTextbox").Text);
+                Assert.Equal("90", TestSupport.field<TextBox>(form, "frequencyTextbox").Text);
                 Assert.Equal(1, TestSupport.field<ComboBox>(form, "frequencyCombobox").SelectedIndex);
                 Assert.Equal("2", TestSupport.field<TextBox>(form, "durationTextbox").Text);
                 Assert.Equal(2, TestSupport.field<ComboBox>(form, "durationCombobox").SelectedIndex);
@@ -66,6 +67,41 @@ namespace Relaxer.Tests
             {
                 Assert.Equal("45", TestSupport.field<TextBox>(form, "frequencyTextbox").Text);
                 Assert.Equal(0, TestSupport.field<ComboBox>(form, "frequencyCombobox").SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void saveWithADurationThatIsNoWholeNumberSaysSoAndStoresNothing()
+        {
+            TestSupport.freshSettings();
+            Settings.getInstance().setEnabled(false);
+            using (Relaxer form = new Relaxer())
+            {
+                form.Show();
+                TestSupport.field<TextBox>(form, "durationTextbox").Text = "";
+                bool told = false;
+                Timer answer = new Timer();
+                answer.Interval = 500;
+                answer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open != form)
+                        {
+                            told = true;
+                            answer.Stop();
+                            open.Close();
+                            break;
+                        }
+                    }
+                };
+                answer.Start();
+                TestSupport.field<Button>(form, "saveButton").PerformClick();
+                answer.Stop();
+
+                Assert.True(told);
+                Assert.True(form.Visible);
+                Assert.False(File.Exists(Path.Combine(TestSupport.folder, "Relaxer", "settings.txt")));
             }
         }
 
