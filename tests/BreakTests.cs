@@ -47,30 +47,12 @@ namespace Relaxer.Tests
             return Regex.Matches(player.ToString(), "playing " + Regex.Escape(start)).Count;
         }
 
-        /// <summary>
-        /// does the action to the break screen once it has been open for the given time
-        /// </summary>
-        private Timer onBreakScreen(int milliseconds, Action<BreakScreen> action)
+        private bool isBreakScreen(Form open)
         {
-            Timer timer = new Timer();
-            timer.Interval = milliseconds;
-            timer.Tick += delegate
-            {
-                timer.Stop();
-                foreach (Form open in Application.OpenForms)
-                {
-                    if (open is BreakScreen)
-                    {
-                        action((BreakScreen)open);
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
+            return open is BreakScreen;
         }
 
-        private void postpone(BreakScreen screen)
+        private void postpone(Form screen)
         {
             TestSupport.field<Button>(screen, "postponeButton").PerformClick();
         }
@@ -106,7 +88,7 @@ namespace Relaxer.Tests
 
                 // A break shorter than the start sound's whole seconds plus one ends after the sound.
                 Settings.getInstance().setBreakDuration(1);
-                Timer giveUp = onBreakScreen(6000, delegate (BreakScreen screen)
+                Timer giveUp = TestSupport.whenOpen(6000, isBreakScreen, delegate (Form screen)
                 {
                     TestSupport.field<BreakTimer>(screen, "breakTimer").Stop();
                     screen.Close();
@@ -143,7 +125,7 @@ namespace Relaxer.Tests
             using (Relaxer form = new Relaxer())
             {
                 form.Show();
-                onBreakScreen(1500, postpone);
+                TestSupport.whenOpen(1500, isBreakScreen, postpone);
                 Stopwatch watch = Stopwatch.StartNew();
                 TestSupport.field<ToolStripMenuItem>(form, "justTakeItEasyToolStripMenuItem").PerformClick();
                 Assert.InRange(watch.Elapsed.TotalSeconds, 1, 5);
@@ -165,7 +147,7 @@ namespace Relaxer.Tests
             using (Relaxer form = new Relaxer())
             {
                 form.Show();
-                onBreakScreen(1500, postpone);
+                TestSupport.whenOpen(1500, isBreakScreen, postpone);
                 Stopwatch watch = Stopwatch.StartNew();
                 TestSupport.field<Button>(form, "takeBreakButton").PerformClick();
                 Assert.InRange(watch.Elapsed.TotalSeconds, 1, 5);

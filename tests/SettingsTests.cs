@@ -80,22 +80,11 @@ namespace Relaxer.Tests
                 form.Show();
                 TestSupport.field<TextBox>(form, "durationTextbox").Text = "";
                 bool told = false;
-                Timer answer = new Timer();
-                answer.Interval = 500;
-                answer.Tick += delegate
+                Timer answer = TestSupport.whenOpen(500, open => open != form, delegate (Form message)
                 {
-                    foreach (Form open in Application.OpenForms)
-                    {
-                        if (open != form)
-                        {
-                            told = true;
-                            answer.Stop();
-                            open.Close();
-                            break;
-                        }
-                    }
-                };
-                answer.Start();
+                    told = true;
+                    message.Close();
+                });
                 TestSupport.field<Button>(form, "saveButton").PerformClick();
                 answer.Stop();
 

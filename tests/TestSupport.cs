@@ -54,6 +54,30 @@ namespace Relaxer.Tests
         }
 
         /// <summary>
+        /// does the action to the first open form that fits, looking every given milliseconds until
+        /// one does
+        /// </summary>
+        public static System.Windows.Forms.Timer whenOpen(int milliseconds, Func<Form, bool> fits, Action<Form> action)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = milliseconds;
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (fits(open))
+                    {
+                        timer.Stop();
+                        action(open);
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
         /// runs this thread's window messages, as Application.Run would, until done or the time is up
         /// </summary>
         public static void pumpUntil(Func<bool> done, int seconds)
